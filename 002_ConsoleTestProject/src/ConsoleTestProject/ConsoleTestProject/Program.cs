@@ -1,0 +1,36 @@
+using System;
+using GsmProtocols;
+using ObjectModel.InformationElements;
+using ObjectModel.Loaders;
+using ObjectModel.Renderers;
+
+namespace ConsoleTestProject
+{
+    class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            GsmXmlLoader loader = new GsmXmlLoader();
+            if (loader.OpenDevice() == false)
+                return;
+
+            ProtocolFactory factory = new ProtocolFactory(new AnalyzeThisForms.Components.ProgramInfo());
+            InformationElementBase packet = null;
+            while ((packet = loader.GetNextPacket()) != null)
+            {
+                if (packet.Data == null)
+                    continue;
+
+                factory.ParseProtocol(packet);
+
+
+                packet.SetRendererRecursive(new ConsoleTextRenderer());
+                packet.RenderData(null);
+                packet.RenderInformationElements(0);
+                Console.WriteLine();
+                Console.WriteLine("-----");
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Loaders.IQLoader.ProviderInterfaces
+{
+    public interface IDemodulationProvider
+    {
+        byte getBit();
+    }
+}

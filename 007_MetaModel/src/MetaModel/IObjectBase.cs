@@ -1,0 +1,11 @@
+using System.Xml;
+
+namespace MetaModel
+{
+	public interface IObjectBase 
+	{
+		void SaveToXml (XmlNode parentNode);
+
+		void LoadFromXml (XmlNode node);
+	}
+}

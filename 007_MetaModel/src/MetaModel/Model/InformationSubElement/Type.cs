@@ -1,0 +1,10 @@
+using System;
+
+namespace MetaModel.Model.InformationSubElementNs
+{
+	public enum Type
+	{
+		Text,
+		Value
+	}
+}

@@ -1,0 +1,4 @@
+namespace AnalyzeThisForms.Components
+{
+    public delegate void UnloadPravidlaEventHandler();
+}

@@ -1,0 +1,7 @@
+namespace ObjectModel.InformationElements
+{
+    public interface IObjectbase
+    {
+        int Length { get; }
+    }
+}
