@@ -15,7 +15,9 @@ namespace ConsoleTestProject
             if (loader.OpenDevice() == false)
                 return;
 
-            ProtocolFactory factory = new ProtocolFactory(new AnalyzeThisForms.Components.ProgramInfo());
+            AnalyzeThisForms.Components.ProgramInfo info = new AnalyzeThisForms.Components.ProgramInfo();
+            info.LoadPravidla(AppDomain.CurrentDomain.BaseDirectory);
+            ProtocolFactory factory = new ProtocolFactory(info);
             InformationElementBase packet = null;
             while ((packet = loader.GetNextPacket()) != null)
             {

@@ -9,7 +9,7 @@ using MetaModel.Model.InformationElementNs;
 
 namespace MetaModel.Model.DataSets
 {
-    public class Choice : ObjectBase, ISequenceChild
+    public class Choice : ObjectBase, ISequenceChild, IChild
     {
         #region NodeName
 

@@ -1,6 +1,5 @@
 using System;
 
-using ObjectModel.InformationDescription;
 using ObjectModel.InformationElements;
 
 namespace Protocols.GsmTest
