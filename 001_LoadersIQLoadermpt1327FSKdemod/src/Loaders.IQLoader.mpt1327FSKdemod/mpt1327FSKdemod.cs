@@ -2,6 +2,7 @@ using System;
 
 namespace Loaders.IQLoader.mpt1327FSKdemod {
     public class mpt1327FSKdemod : ProviderBases.DemodulationProviderBase {
+        private IQData oldIq;
 
         public mpt1327FSKdemod(PluginSettings settings, ProviderInterfaces.IQDataProvider filterProvider) : base(settings,filterProvider) {
             this.oldIq = null;
@@ -16,10 +17,9 @@ namespace Loaders.IQLoader.mpt1327FSKdemod {
 
             double angle = Math.Atan( (oldIq.I*newIq.Q - oldIq.Q*newIq.I) / (oldIq.I * newIq.I + oldIq.Q * newIq.Q));
 
+            oldIq = newIq;
 
-
-
-            return 0;
+            return (byte)(angle > 0 ? 1 : 0);
         }
 
         public static string getDemodName() {
@@ -27,7 +27,7 @@ namespace Loaders.IQLoader.mpt1327FSKdemod {
         }
 
         public static EModulationType getModulationType() {
-            return EModulationType.FSK;
+            return EModulationType.MT_FSK;
         }
     }
 }

@@ -62,8 +62,10 @@ namespace Loaders.IQLoader
             LoadProviderClasses();
         }
 
-        public IQLoaderPlugin(string fileName)
+        public IQLoaderPlugin(string fileName) : this()
         {
+            pluginSettings.FilePath = fileName;
+            pluginSettings.dataProvider = EDataProvider.DP_FILE;
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace Loaders.IQLoader.mptDemod
         /// </summary> 
         public static EModulationType getModulationType() 
         {
-            return EModulationType.ASK;
+            return EModulationType.MT_ASK;
         }
 	}
 }

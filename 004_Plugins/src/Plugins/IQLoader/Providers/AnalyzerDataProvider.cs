@@ -50,6 +50,8 @@ namespace Loaders.IQLoader.Embeded
             resultQ = null;
             pocetVracenychHodnot = 0;
             index = 0;
+            if (analyzator != null)
+                analyzator.Dispose();
             analyzator = null;
         }
 

@@ -61,6 +61,7 @@ namespace Loaders.IQLoader.Embeded
                 if (str == null)
                     throw new FileFormatException("Dosazeno konce souboru, ale nenalezena zadna data.");
 
+                row++;
                 return iqd;
             }
             else

@@ -1,5 +1,4 @@
 using ObjectModel;
-using ObjectModel.Providers;
 using System;
 using System.Windows.Forms;
 using Loaders.IQLoader.ProviderBases;
@@ -41,7 +40,7 @@ namespace Loaders.IQLoader.mpt1327
         }
         public static new EModulationType getModulationType()
         {
-            return (EModulationType)EModulationType.FSK;
+            return (EModulationType)EModulationType.MT_FSK;
         }
         public static new float getBandwidth()
         {

@@ -1,0 +1,103 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Loaders.IQLoader;
+using Loaders.IQLoader.Embeded;
+using Loaders.IQLoader.mpt1327;
+using Loaders.IQLoader.mpt1327FSKdemod;
+using Xunit;
+
+namespace AnalyzeThis.Tests
+{
+    public class IQLoaderTests
+    {
+        public static readonly ulong[] Codewords = { 0x8123456789ABCDEFUL, 0x0F0F00FF1234ABCDUL, 0xFFFFFFFFFFFFFFFFUL };
+
+        /// <summary>
+        /// Zapise FSK signal MPT-1327 (5 vzorku na bit, bit 1 otaci fazi vpred): 16 bitu 1010, synchronizace 0xC4D7, kodova slova.
+        /// </summary>
+        public static string WriteIQFile(ulong[] codewords)
+        {
+            StringBuilder bits = new StringBuilder("1010101010101010");
+            bits.Append(Convert.ToString(0xC4D7, 2));
+            foreach (ulong cw in codewords)
+                bits.Append(Convert.ToString((long)cw, 2).PadLeft(64, '0'));
+            StringBuilder csv = new StringBuilder("I;Q\n");
+            double phase = 0;
+            csv.AppendLine("1;0");
+            foreach (char bit in bits.ToString())
+                for (int i = 0; i < 5; i++)
+                {
+                    phase += bit == '1' ? 0.5 : -0.5;
+                    csv.AppendLine(Math.Cos(phase).ToString(CultureInfo.InvariantCulture) + ";" + Math.Sin(phase).ToString(CultureInfo.InvariantCulture));
+                }
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, csv.ToString());
+            return file;
+        }
+
+        public static PluginSettings FileSettings(string file, int sampleRate)
+        {
+            PluginSettings settings = new PluginSettings();
+            settings.FilePath = file;
+            settings.SampleRate = sampleRate;
+            return settings;
+        }
+
+        [Fact]
+        public void FileSourceGivesCodewordsThenEnds()
+        {
+            PluginSettings settings = FileSettings(WriteIQFile(Codewords), 6000);
+            FileDataProvider data = new FileDataProvider(settings);
+            mpt1327provider protocol = new mpt1327provider(settings, new mpt1327FSKdemod(settings, new DefaultFilter(settings, data)));
+            foreach (ulong cw in Codewords)
+                Assert.Equal(BitConverter.GetBytes(cw), protocol.getDataFrame().Reverse());
+            Assert.Throws<EndOfStreamException>(() => protocol.getDataFrame());
+            data.CloseDevice();
+        }
+
+        [Fact]
+        public void FileProviderSkipsHeaderAndFailsOnBadLine()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "I;Q\n# hlavicka\n1.5;-2\n0;1\nx\n");
+            FileDataProvider data = new FileDataProvider(FileSettings(file, 6000));
+            IQData point = data.getIQPoint();
+            Assert.Equal(1.5, point.I);
+            Assert.Equal(-2, point.Q);
+            Assert.Equal(1, data.getIQPoint().Q);
+            Assert.Equal("Chyba v souboru na řádku 4.", Assert.Throws<FileFormatException>(() => data.getIQPoint()).Message);
+            data.CloseDevice();
+
+            File.WriteAllText(file, "I;Q\n");
+            Assert.Throws<FileFormatException>(() => new FileDataProvider(FileSettings(file, 6000)).getIQPoint());
+            Assert.Throws<ProviderInitializationException>(() => new FileDataProvider(FileSettings(file + ".chybi", 6000)));
+        }
+
+        [Fact]
+        public void ProtocolProviderRefusesSampleRates()
+        {
+            PluginSettings settings = FileSettings(WriteIQFile(Codewords), 5000);
+            mpt1327FSKdemod fsk = new mpt1327FSKdemod(settings, new FileDataProvider(settings));
+            Assert.Contains("nasobkem", Assert.Throws<ProviderInitializationException>(() => new mpt1327provider(settings, fsk)).Message);
+            settings.SampleRate = 4800;
+            Assert.Contains("lichy", Assert.Throws<ProviderInitializationException>(() => new mpt1327provider(settings, fsk)).Message);
+        }
+
+        [Fact]
+        public void PluginSettingsRefuseBadValues()
+        {
+            PluginSettings settings = new PluginSettings();
+            Assert.Throws<ArgumentException>(() => settings.SampleRate = 0);
+            Assert.Throws<ArgumentException>(() => settings.CenterFrequency = -1);
+            Assert.Throws<ArgumentException>(() => settings.Bandwith = 0);
+            Assert.Throws<ArgumentException>(() => settings.ResourceDescriptor = "");
+            Assert.Throws<ArgumentException>(() => settings.PocetVzorku = 0);
+            Assert.Throws<ArgumentNullException>(() => settings.ProtocolProvider = null);
+            Assert.Throws<ArgumentNullException>(() => settings.DemodulationProvider = null);
+            Assert.Throws<ArgumentNullException>(() => settings.FilterProvider = null);
+        }
+    }
+}
