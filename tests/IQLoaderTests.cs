@@ -87,6 +87,31 @@ namespace AnalyzeThis.Tests
         }
 
         [Fact]
+        public void AnalyzerSourceReadsStandInSamples()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "I;Q\n0.5;-1\n2;3\n4;5\n");
+            PluginSettings settings = new PluginSettings();
+            settings.ResourceDescriptor = "TCPIP::localhost::INSTR";
+            settings.CenterFrequency = 170000000;
+            settings.Bandwith = 25000;
+            settings.RefLevel = -30;
+            settings.SampleRate = 6000;
+            settings.PocetVzorku = 2;
+            Environment.SetEnvironmentVariable("RSSPECAN_IQ_FILE", file);
+            AnalyzerDataProvider analyzer = new AnalyzerDataProvider(settings);
+            IQData point = analyzer.getIQPoint();
+            Assert.Equal(0.5, point.I);
+            Assert.Equal(-1, point.Q);
+            Assert.Equal(3, analyzer.getIQPoint().Q);
+            Assert.Throws<EndOfStreamException>(() => analyzer.getIQPoint());
+            analyzer.CloseDevice();
+
+            Environment.SetEnvironmentVariable("RSSPECAN_IQ_FILE", file + ".chybi");
+            Assert.Contains("Cannot read the I/Q file", Assert.Throws<ProviderInitializationException>(() => new AnalyzerDataProvider(settings)).Message);
+        }
+
+        [Fact]
         public void PluginSettingsRefuseBadValues()
         {
             PluginSettings settings = new PluginSettings();
