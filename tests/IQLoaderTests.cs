@@ -7,6 +7,7 @@ using Loaders.IQLoader;
 using Loaders.IQLoader.Embeded;
 using Loaders.IQLoader.mpt1327;
 using Loaders.IQLoader.mpt1327FSKdemod;
+using Loaders.IQLoader.mptDemod;
 using Xunit;
 
 namespace AnalyzeThis.Tests
@@ -109,6 +110,24 @@ namespace AnalyzeThis.Tests
 
             Environment.SetEnvironmentVariable("RSSPECAN_IQ_FILE", file + ".chybi");
             Assert.Contains("Cannot read the I/Q file", Assert.Throws<ProviderInitializationException>(() => new AnalyzerDataProvider(settings)).Message);
+        }
+
+        [Fact]
+        public void TestDemodulatorReadsBitsFromVstupTxt()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            Directory.SetCurrentDirectory(dir);
+            PluginSettings settings = FileSettings(WriteIQFile(Codewords), 6000);
+            FileDataProvider data = new FileDataProvider(settings);
+            Assert.Throws<ProviderInitializationException>(() => new TestdemodProvider(settings, data));
+            File.WriteAllText("vstup.txt", "101x");
+            TestdemodProvider demod = new TestdemodProvider(settings, data);
+            Assert.Equal(new byte[] { 1, 0, 1 }, new[] { demod.getBit(), demod.getBit(), demod.getBit() });
+            Assert.Throws<FileFormatException>(() => demod.getBit());
+            Assert.Equal(EModulationType.MT_ASK, TestdemodProvider.getModulationType());
+            Assert.NotEqual(mpt1327provider.getModulationType(), TestdemodProvider.getModulationType());
+            data.CloseDevice();
         }
 
         [Fact]
