@@ -21,7 +21,7 @@ namespace ConsoleTestProject
             InformationElementBase packet = null;
             while ((packet = loader.GetNextPacket()) != null)
             {
-                if (packet.Data == null)
+                if (packet.DataColl == null)
                     continue;
 
                 factory.ParseProtocol(packet);
