@@ -37,8 +37,12 @@ namespace AnalyzeThisForms
             info.LoadPravidla(pravidlaDir);
 
             info.LoadPlugins(Path.Combine(dir, info.Settings.PluginDirectory));
-            if (args.Length == 0)
+            LoaderBase loader = args.Length > 0 ? info.GetLoader(args[0]) : null;
+            IInformationElementRenderer renderer = args.Length > 1 ? info.GetRenderer(args[1]) : new ConsoleTextRenderer();
+            if (loader == null || renderer == null)
             {
+                if (args.Length > 0)
+                    Console.WriteLine(loader == null ? "Neznamy loader: " + args[0] : "Neznamy renderer: " + args[1]);
                 Console.WriteLine("Loadery:");
                 foreach (String name in info.LoaderTypes.Keys)
                     Console.WriteLine("  " + name);
@@ -48,13 +52,11 @@ namespace AnalyzeThisForms
                 return;
             }
 
-            LoaderBase loader = info.GetLoader(args[0]);
             if (loader is ILoaderHasSetupDialog)
                 ((ILoaderHasSetupDialog)loader).SetupDialog();
             if (!loader.OpenDevice())
                 return;
             ProtocolFactoryBase factory = loader.getProtocolFactory(info);
-            IInformationElementRenderer renderer = args.Length > 1 ? info.GetRenderer(args[1]) : new ConsoleTextRenderer();
             if (!renderer.SetUp())
                 return;
 
