@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using Loaders.IQLoader;
 using Loaders.IQLoader.Embeded;
+using Loaders.IQLoader.GUI;
 using Loaders.IQLoader.mpt1327;
 using Loaders.IQLoader.mpt1327FSKdemod;
 using Loaders.IQLoader.mptDemod;
@@ -142,6 +145,35 @@ namespace AnalyzeThis.Tests
             Assert.Throws<ArgumentNullException>(() => settings.ProtocolProvider = null);
             Assert.Throws<ArgumentNullException>(() => settings.DemodulationProvider = null);
             Assert.Throws<ArgumentNullException>(() => settings.FilterProvider = null);
+        }
+
+        [Fact]
+        public void SetupDialogListsTooLargeNumbers()
+        {
+            Dictionary<string, ProviderInfo> none = new Dictionary<string, ProviderInfo>();
+            SettingsPanel panel = new SettingsPanel();
+            panel.SetStructures(new PluginSettings(), none, none, none);
+            ((RadioButton)panel.Controls.Find("rdbAnalyzator", true)[0]).Checked = true;
+            foreach (string field in new[] { "txtVzorkovaciFrekvence", "txtPocetVzorku", "txtNosnaFrekvence", "txtSirkaPasma" })
+                panel.Controls.Find(field, true)[0].Text = "3000000000";
+            panel.Controls.Find("txtRefLevel", true)[0].Text = "1e999";
+            string shown = null;
+            Timer timer = new Timer();
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form is ErrorViewer)
+                    {
+                        shown = form.Controls[0].Text;
+                        form.Close();
+                        break;
+                    }
+            };
+            timer.Start();
+            Assert.False(panel.VerifyAndSave());
+            timer.Stop();
+            foreach (string error in new[] { "Vzorkovací frekvence musí být celé", "Počet vzorků nebylo", "nosná frekvence nebylo", "šířka pásma nebylo", "Reference level nebylo" })
+                Assert.Contains(error, shown);
         }
     }
 }

@@ -263,7 +263,7 @@ namespace Loaders.IQLoader.GUI
                     datainokIQ = false;
                 }
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 outErrorText += "Vzorkovací frekvence musí být celé kladné číslo.\n";
                 datainokIQ = false;
@@ -296,7 +296,7 @@ namespace Loaders.IQLoader.GUI
                             datainokIQ = false;
                         }
                     }
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         outErrorText += "Pole Počet vzorků nebylo vyplněno nebo obsahuje chybu.\n";
                         datainokIQ = false;
@@ -310,7 +310,7 @@ namespace Loaders.IQLoader.GUI
                             datainokIQ = false;
                         }
                     }
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         outErrorText += "Pole nosná frekvence nebylo vyplněno nebo obsahuje chybu.\n";
                         datainokIQ = false;
@@ -324,7 +324,7 @@ namespace Loaders.IQLoader.GUI
                             datainokIQ = false;
                         }
                     }
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         outErrorText += "Pole šířka pásma nebylo vyplněno nebo obsahuje chybu.\n";
                         datainokIQ = false;
@@ -334,7 +334,7 @@ namespace Loaders.IQLoader.GUI
                         System.Globalization.NumberFormatInfo nfi = new System.Globalization.CultureInfo("en-US", false).NumberFormat;
                         reflvl = Convert.ToDouble(txtRefLevel.Text,nfi);
                     }
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         outErrorText += "Pole Reference level nebylo vyplněno nebo obsahuje chybu.\n";
                         datainokIQ = false;

@@ -40,6 +40,7 @@ namespace Loaders.IQLoader.Embeded
             }
             catch (ExternalException r)
             {
+                CloseDevice();
                 throw new ProviderInitializationException("Chyba při praci ovladace. VISA hlásí:\n" + r.Message + "\n\nChybový kód: " + r.ErrorCode.ToString());
             }
         }
