@@ -27,21 +27,21 @@ namespace Protocols.GsmTest
 			int absDataOffset = dataOffset;
 			int totalLen = 0;
 			
-            Protocol_Discriminator p = new Protocol_Discriminator(this, absDataBase, absDataOffset);
-            addLength(ref absDataBase, ref absDataOffset, ref totalLen, p);
-            items.Add("Protocol Discriminator", p);
-			
-			//---------------------------
 			SkipIndicator s = new SkipIndicator(this, absDataBase, absDataOffset); 
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, s);
             items.Add("Skip indicator", s);
+			
+			//---------------------------
+            Protocol_Discriminator p = new Protocol_Discriminator(this, absDataBase, absDataOffset);
+            addLength(ref absDataBase, ref absDataOffset, ref totalLen, p);
+            items.Add("Protocol Discriminator", p);
 			//---------------------------
 			m_Message_type = new RR_Message_Type(this, absDataBase, absDataOffset);
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, m_Message_type);	
             items.Add("Message type", m_Message_type);
 			
 			byte[] buffer = (m_Message_type.Data);
-			if (compareData(buffer, new byte[]{(byte)0x06}))
+			if (compareData(buffer, new byte[]{(byte)0x3B}))
 			{
 				Aditional_Assignment Assig = new Aditional_Assignment(this, absDataBase, absDataOffset); 
 				addLength(ref absDataBase, ref absDataOffset, ref totalLen, Assig);
@@ -243,7 +243,7 @@ namespace Protocols.GsmTest
 			
 			m_HH = H;
 
-			if (compareData(m_HH.Data, new byte[]{0x00}))
+			if (m_HH.Value == 0x00)
 			{
 			spare2b S = new spare2b(this, absDataBase, absDataOffset); 
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, S);
@@ -253,7 +253,7 @@ namespace Protocols.GsmTest
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, A);
             items.Add("ARFCN", A);
 			}
-			else if (compareData(m_HH.Data, new byte[]{0x01}))
+			else if (m_HH.Value == 0x01)
 			{
 			MAIO M = new MAIO(this, absDataBase, absDataOffset); 
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, M);
@@ -352,10 +352,10 @@ namespace Protocols.GsmTest
 		{
 			setDataValue();
 			if (m_value == 0x00)
-				{ m_valueString = "1";		// 0\ARFCN
+				{ m_valueString = "0";		// 0\ARFCN
 				}
 			else if (m_value == 0x01)
-				{ m_valueString = "0";		// 1\MAIO HSN
+				{ m_valueString = "1";		// 1\MAIO HSN
 				}
 		}
 		
