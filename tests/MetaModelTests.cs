@@ -103,8 +103,8 @@ namespace AnalyzeThis.Tests
     <CustomToString>return ""low "" + this.Value;</CustomToString>
   </InformationSubElement>
   <InformationSubElement Id='{00000000-0000-0000-0000-000000000003}' Name='Raw' Length='8'>
-    <CustomParser><Code>this.setDataValue(); this.m_Twice = this.m_value * 2; this.m_valueString = ""raw"";</Code>
-      <Variable Name='Twice'>System.Int64</Variable></CustomParser>
+    <CustomParser><Code>this.setDataValue(); this.m_Twice = this.m_value * 2; this.m_Text = ""raw""; this.m_valueString = this.m_Text;</Code>
+      <Variable Name='Twice'>System.Int64</Variable><Variable Name='Text'>System.String</Variable></CustomParser>
   </InformationSubElement>
   <InformationElement Id='{00000000-0000-0000-0000-000000000010}' Name='Body'><Children><Sequence>
     <SequenceChild SequenceNumber='0'><Item Id='{00000000-0000-0000-0000-000000000011}' ObjectReference='{00000000-0000-0000-0000-000000000001}' Name='Kind' /></SequenceChild>
@@ -126,7 +126,10 @@ namespace AnalyzeThis.Tests
             InformationElementBase raw = (InformationElementBase)info.GetObject("Protocols.branchTest.Body", Packet(0x02, 0x21), 0, 0);
             Assert.Equal("Kind=2 Raw=raw", Fields(raw));
             Assert.Equal(0x42L, raw.Items["Raw"].GetType().GetProperty("Twice").GetValue(raw.Items["Raw"]));
+            Assert.Equal("raw", raw.Items["Raw"].GetType().GetProperty("Text").GetValue(raw.Items["Raw"]));
             Assert.Equal("K=7", Fields((InformationElementBase)info.GetObject("Protocols.branchTest.Custom", Packet(0x07), 0, 0)));
+            Assert.Equal("", new Case("").ValueString);
+            Assert.Equal("", new Case().ValueString);
         }
     }
 }

@@ -34,11 +34,12 @@ namespace MetaModel.Model.DataSets
             get
             {
                 StringBuilder sb = new StringBuilder();
-                foreach (byte b in m_value)
+                foreach (byte b in m_value ?? new byte[0])
                 {
                     sb.Append(b.ToString() + ", ");
                 }
-                sb.Remove(sb.Length - 2, 2);
+                if (sb.Length > 0)
+                    sb.Remove(sb.Length - 2, 2);
                 return sb.ToString();
             }
         }

@@ -63,7 +63,7 @@ namespace MetaModel.Model.InformationSubElementNs
 
 			CodeMemberProperty prop = new CodeMemberProperty ();
 			prop.Name = m_name;
-			prop.Type = new CodeTypeReference (typeof(long));
+			prop.Type = new CodeTypeReference (m_type);
 			prop.Attributes = MemberAttributes.Public;
 			subElementClass.Members.Add (prop);
 			
