@@ -46,14 +46,14 @@ namespace Loaders.IQLoader.mptDemod
 		/// @see DemodulationProviderBase.getBit()@see
 		/// </summary>
 		public override byte getBit() {
-			int pomocna;
-			if((pomocna = f.Read()) <= 0) {
+			int znak;
+			if((znak = f.Read()) <= 0) {
 				f.Close();
 				throw new EndOfStreamException();
 			}
 			
-			if(pomocna =='0' || pomocna == '1') {
-				return (byte)(pomocna - '0');
+			if(znak =='0' || znak == '1') {
+				return (byte)(znak - '0');
 			} else {
 				f.Close();
 				throw new FileFormatException("\"vstup.txt\" obsahuje chybu.");
