@@ -42,25 +42,25 @@ namespace Renderers.TextFileRenderer
             StringBuilder stringBuilder = new StringBuilder("------");
             stringBuilder.AppendLine();
             byte[] data = renderedObject.DataColl.Data;
-            int counter = 0;
-            int counterHelper = 0;
+            int bytesInRow = 0;
+            int rowNumber = 0;
             for (int i = 0; i < data.Length; i++)
             {
                 byte b = data[i];
-                if (counter == 0)
+                if (bytesInRow == 0)
                 {
-                    stringBuilder.AppendFormat((counterHelper++).ToString("D3"));
+                    stringBuilder.AppendFormat((rowNumber++).ToString("D3"));
                     stringBuilder.Append(": ");
                 }
                 stringBuilder.AppendFormat(b.ToString("x2"));
                 stringBuilder.Append(" ");
-                counter++;
-                if (counter % 8 == 0)
+                bytesInRow++;
+                if (bytesInRow % 8 == 0)
                 {
-                    if (counter % 16 == 0)
+                    if (bytesInRow % 16 == 0)
                     {
                         stringBuilder.AppendLine();
-                        counter = 0;
+                        bytesInRow = 0;
                     }
                     else
                         stringBuilder.Append("- ");
