@@ -40,8 +40,7 @@ namespace Protocols.GsmTest
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, m_Message_type);	
             items.Add("Message type", m_Message_type);
 			
-			byte[] buffer = (m_Message_type.Data);
-			if (compareData(buffer, new byte[]{(byte)0x3B}))
+			if (compareData(m_Message_type.Data, new byte[]{0x3B}))
 			{
 				Aditional_Assignment Assig = new Aditional_Assignment(this, absDataBase, absDataOffset); 
 				addLength(ref absDataBase, ref absDataOffset, ref totalLen, Assig);
@@ -206,7 +205,7 @@ namespace Protocols.GsmTest
 		public class Channel_Description : InformationElementBase
 	{	
 		
-		private H m_HH;
+		private H m_H;
 		
 		public Channel_Description() { }
         public Channel_Description(InformationElementBase parent_, int dataBase_, int dataOffset_)
@@ -241,9 +240,9 @@ namespace Protocols.GsmTest
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, H);
             items.Add("H", H);
 			
-			m_HH = H;
+			m_H = H;
 
-			if (m_HH.Value == 0x00)
+			if (m_H.Value == 0x00)
 			{
 			spare2b S = new spare2b(this, absDataBase, absDataOffset); 
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, S);
@@ -253,7 +252,7 @@ namespace Protocols.GsmTest
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, A);
             items.Add("ARFCN", A);
 			}
-			else if (m_HH.Value == 0x01)
+			else if (m_H.Value == 0x01)
 			{
 			MAIO M = new MAIO(this, absDataBase, absDataOffset); 
             addLength(ref absDataBase, ref absDataOffset, ref totalLen, M);
