@@ -10,34 +10,34 @@ namespace Loaders.IQLoader.mpt1327 {
 		}
 		public override void ParseProtocol(InformationElementBase rootProtocol)
 		{
-			object o=null;
+			object item=null;
 			string keyName=null;
 			if((rootProtocol.DataColl.Data[0]&128)==128
 				&&((rootProtocol.DataColl.Data[2])&4)==0){
 				keyName="mpt1327.GTC";
-				o= info.GetObject("Protocols.mptTest.GTC", rootProtocol, 0, 0);
+				item= info.GetObject("Protocols.mptTest.GTC", rootProtocol, 0, 0);
 			}
 			else if((rootProtocol.DataColl.Data[0] & 128) == 128
 				&& ((rootProtocol.DataColl.Data[2]) & 4) == 4
 				&& ((rootProtocol.DataColl.Data[3]) & 4) == 0)
 			{
 				keyName = "mpt1327.Aloha";
-				o = info.GetObject("Protocols.mptTest.Aloha", rootProtocol, 0, 0);
+				item = info.GetObject("Protocols.mptTest.Aloha", rootProtocol, 0, 0);
 			}
 			else if ((rootProtocol.DataColl.Data[0] & 128) == 128
 				&& ((rootProtocol.DataColl.Data[2]) & 4) == 4
 				&& ((rootProtocol.DataColl.Data[3]) & 4) == 4)
 			{
 				keyName = "mpt1327.Ack";
-				o = info.GetObject("Protocols.mptTest.Ack", rootProtocol, 0, 0);
+				item = info.GetObject("Protocols.mptTest.Ack", rootProtocol, 0, 0);
 			}
 			else if ((rootProtocol.DataColl.Data[0] & 128) == 0)
 			{
 				keyName = "mpt1327.CCSC";
-				o = info.GetObject("Protocols.mptTest.CCSC", rootProtocol, 0, 0);
+				item = info.GetObject("Protocols.mptTest.CCSC", rootProtocol, 0, 0);
 			}
-			if(o != null)
-					rootProtocol.Items.Add(keyName,o);
+			if(item != null)
+					rootProtocol.Items.Add(keyName,item);
 		}
 
 		public override  string[] ParsedProtocols {

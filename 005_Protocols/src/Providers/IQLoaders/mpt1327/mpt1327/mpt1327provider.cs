@@ -30,9 +30,9 @@ namespace Loaders.IQLoader.mpt1327
                 throw new ProviderInitializationException("Vzorkovaci frekvence musi byt zvolena tak, aby vychazel lichy pocet vzorku na bit.");
             if (pocetVzorkuBit == 1)
                 MessageBox.Show("Varování: Vychází jeden vzorek na bit, což může vést k velké chybovosti.");
-            synchTreshold = (int)Math.Round((pocetVzorkuBit * 16) * 0.1);
+            synchTreshold = (int)Math.Round((pocetVzorkuBit * synchBitsLen) * 0.1);
             cdwSyncTreshold = (int)Math.Round(1.6);
-            bufLen = 16 * pocetVzorkuBit;
+            bufLen = synchBitsLen * pocetVzorkuBit;
         }
         public static new string getProtocolName()
         {
@@ -40,7 +40,7 @@ namespace Loaders.IQLoader.mpt1327
         }
         public static new EModulationType getModulationType()
         {
-            return (EModulationType)EModulationType.MT_FSK;
+            return EModulationType.MT_FSK;
         }
         public static new float getBandwidth()
         {
@@ -56,8 +56,8 @@ namespace Loaders.IQLoader.mpt1327
                 } while (!(findCodewordSeq()));
                 bitSyncFound = true;
             }
-            byte[] data = new byte[8];
-            for (int i = 0; i < 8; i++)
+            byte[] data = new byte[frameLen];
+            for (int i = 0; i < frameLen; i++)
             {
                 byte b = 0x00;
                 for (int j = 0; j < 8; j++)
@@ -80,8 +80,7 @@ namespace Loaders.IQLoader.mpt1327
             while (true)
             {
                 int t = samples.Count;
-                int r = bufLen * 1;
-                for (; t < r; t++)
+                for (; t < bufLen; t++)
                 {
                     samples.Add(demodProvider.getBit());
                 }
@@ -110,7 +109,7 @@ namespace Loaders.IQLoader.mpt1327
                     break;//synchSequence found
                 }
                 else {
-					samples.RemoveAt(0);;
+					samples.RemoveAt(0);
                 }
             }
         }
@@ -129,8 +128,7 @@ namespace Loaders.IQLoader.mpt1327
             
                     {
                         int t = samples.Count;
-                        int r = 16 * 1;
-                        for (; t < r; t++)
+                        for (; t < cdwSynchLen; t++)
                         {
                             samples.Add(readNextBit());
                         }
@@ -147,7 +145,7 @@ namespace Loaders.IQLoader.mpt1327
                     if (cntError <= cdwSyncTreshold)
                         return true; //codeword sequence find
                     else
-                        if (i < (64 + 16 + 16)) //max distance from begining of frame to codewordsync sequence is 
+                        if (i < (64 + synchBitsLen + cdwSynchLen)) //max distance from begining of frame to codewordsync sequence is 
 											  //64b preamblePattern + 16b bitsync + 16b codewordsync 
                         {
 							samples.RemoveAt(0);
