@@ -64,9 +64,7 @@ namespace MetaModel.Model
                 XmlNode root = doc["ProtocolModel"];
                 if (root != null)
                 {
-                    ProtocolModel model = new ProtocolModel(root);
-
-                    return model;
+                    return new ProtocolModel(root);
                 }
             }
             return null;

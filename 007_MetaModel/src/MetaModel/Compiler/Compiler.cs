@@ -74,21 +74,21 @@ namespace MetaModel.Compiler
 					CodeCompileUnit ccu = CreateCompileUnit (model);
 					CodeNamespace cn = ccu.Namespaces [0];
 					
-					CodeTypeDeclaration cc1 = new CodeTypeDeclaration ();
-					cn.Types.Add (cc1);
+					CodeTypeDeclaration subElementClass = new CodeTypeDeclaration ();
+					cn.Types.Add (subElementClass);
 					
-					elem.Compile (cc1);
+					elem.Compile (subElementClass);
 					
 					string sourceName = Path.Combine (codeDir, model.Data.Namespace + "." + elem.Name + ".cs");
 					if (!sourceNames.Contains (sourceName))
 						sourceNames.Add (sourceName);
 					
-					TextWriter tw1 = new StreamWriter (sourceName);
+					TextWriter tw = new StreamWriter (sourceName);
 					
-					cc.GenerateCodeFromCompileUnit (ccu, tw1, op);
+					cc.GenerateCodeFromCompileUnit (ccu, tw, op);
 					
-					tw1.Flush ();
-					tw1.Close ();
+					tw.Flush ();
+					tw.Close ();
 				}
 				
 				// compile data elements
@@ -96,21 +96,21 @@ namespace MetaModel.Compiler
 					CodeCompileUnit ccu = CreateCompileUnit (model);
 					CodeNamespace cn = ccu.Namespaces [0];
 					
-					CodeTypeDeclaration cc1 = new CodeTypeDeclaration ();
-					cn.Types.Add (cc1);
+					CodeTypeDeclaration elementClass = new CodeTypeDeclaration ();
+					cn.Types.Add (elementClass);
 					
-					elem.Compile (cc1);
+					elem.Compile (elementClass);
 					
 					string sourceName = Path.Combine (codeDir, model.Data.Namespace + "." + elem.Name + ".cs");
 					if (!sourceNames.Contains (sourceName))
 						sourceNames.Add (sourceName);
 					
-					TextWriter tw1 = new StreamWriter (sourceName);
+					TextWriter tw = new StreamWriter (sourceName);
 					
-					cc.GenerateCodeFromCompileUnit (ccu, tw1, op);
+					cc.GenerateCodeFromCompileUnit (ccu, tw, op);
 					
-					tw1.Flush ();
-					tw1.Close ();
+					tw.Flush ();
+					tw.Close ();
 				}
 			}
 

@@ -108,15 +108,13 @@ namespace MetaModel.Model.DataSets
 
             if (m_condition.ReferencedInstance != null)
             {
-                ReferencedInstance ri = m_condition.ReferencedInstance;
-                Item item = ri.Reference.ReferencedObject as Item;
+                Item item = m_condition.ReferencedInstance.Reference.ReferencedObject as Item;
                 parser = "this." + item.MenoLokalnejPremennej + m_condition.ReferencedInstance.SubReference;
             }
 
             if (m_condition.CustomCode != null)
             {
-                CustomCode cc = m_condition.CustomCode;
-                parser = cc.Function;
+                parser = m_condition.CustomCode.Function;
             }
 
             m_cases.Sort(Case.OrderByValue);

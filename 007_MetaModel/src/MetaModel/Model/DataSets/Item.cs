@@ -12,7 +12,7 @@ namespace MetaModel.Model.DataSets
 		public static string NodeName = "Item";
 
 		private ObjectReference m_reference;
-		private string c_menoLokalnejPremennej = "m_";
+		private string m_menoLokalnejPremennej = "m_";
 
 		public Item ()
 		{
@@ -40,7 +40,7 @@ namespace MetaModel.Model.DataSets
 		}
 
 		public string MenoLokalnejPremennej {
-			get { return c_menoLokalnejPremennej; }
+			get { return m_menoLokalnejPremennej; }
 		}
 
 		public override void SaveToXml (XmlNode parentNode)
@@ -102,7 +102,7 @@ namespace MetaModel.Model.DataSets
 
 			if (info.ReferencedObjectList.Contains (id)) {
 				CompileCreateLocalVariable (localVariablesCollection);
-				parseFunction.Add (new CodeSnippetStatement ("\t\t\tthis." + c_menoLokalnejPremennej + " = " + tmpName + ";"));
+				parseFunction.Add (new CodeSnippetStatement ("\t\t\tthis." + m_menoLokalnejPremennej + " = " + tmpName + ";"));
 			}
 
 			parseFunction.Add (new CodeCommentStatement ("..."));
@@ -114,11 +114,11 @@ namespace MetaModel.Model.DataSets
 			string typeName = referencedElement.Parent.Namespace + "." + referencedElement.Name.Replace (" ", "_");
 
 			if ((name != null) && (name != string.Empty))
-				c_menoLokalnejPremennej += name.Replace (" ", "_");
+				m_menoLokalnejPremennej += name.Replace (" ", "_");
 			else
-				c_menoLokalnejPremennej += Reference.ReferencedObject.Name.Replace (" ", "_");
+				m_menoLokalnejPremennej += Reference.ReferencedObject.Name.Replace (" ", "_");
 
-			CodeMemberField fld = new CodeMemberField (typeName, c_menoLokalnejPremennej);
+			CodeMemberField fld = new CodeMemberField (typeName, m_menoLokalnejPremennej);
 			localVariablesCollection.Add (fld);
 		}
 
