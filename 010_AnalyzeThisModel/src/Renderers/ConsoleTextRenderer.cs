@@ -23,8 +23,8 @@ namespace ObjectModel.Renderers
         public void RenderData(InformationElementBase renderedObject, object args)
         {
             StringBuilder sb = new StringBuilder();
-            int bitNum = 0;
-            int rowStart = 0;
+            int bytesInRow = 0;
+            int rowNumber = 0;
             byte[] rawData = renderedObject.DataColl.Data;
 
             byte aByte;
@@ -32,20 +32,20 @@ namespace ObjectModel.Renderers
             for (int i = 0; i < dataLen; i++)
             {
                 aByte = rawData[i];
-                if (bitNum == 0)
+                if (bytesInRow == 0)
                 {
-                    sb.AppendFormat((rowStart++).ToString("D3"));
+                    sb.AppendFormat((rowNumber++).ToString("D3"));
                     sb.Append(": ");
                 }
                 sb.AppendFormat(aByte.ToString("x2"));
                 sb.Append(" ");
-                bitNum++;
-                if (bitNum % 8 == 0)
+                bytesInRow++;
+                if (bytesInRow % 8 == 0)
                 {
-                    if (bitNum % 16 == 0)
+                    if (bytesInRow % 16 == 0)
                     {
                         sb.AppendLine();
-                        bitNum = 0;
+                        bytesInRow = 0;
                     }
                     else
                         sb.Append("- ");
@@ -62,8 +62,8 @@ namespace ObjectModel.Renderers
             {
                 if (item.Value is InformationElementBase)
                 {
-                    InformationElementBase item2 = (item.Value as InformationElementBase);
-                    item2.RenderInformationElements(offset + 3);
+                    InformationElementBase element = (item.Value as InformationElementBase);
+                    element.RenderInformationElements(offset + 3);
                 }
                 else
                 {

@@ -87,7 +87,6 @@ namespace ObjectModel.InformationElements
 
             m_value = 0;
             setDataByte(bity, pocetBytov);
-            String bityText = bityString(bity);
 
             for (int i = dataOffset; i < dataOffset + Length; i++)
             {
