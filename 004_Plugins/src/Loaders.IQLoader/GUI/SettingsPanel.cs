@@ -70,9 +70,8 @@ namespace Loaders.IQLoader.GUI
 
             cmbProtokol.Enabled = true;
             cmbProtokol.Items.Clear();
-            foreach (KeyValuePair<string, ProviderInfo> iter in protocolProviderTypes)
+            foreach (KeyValuePair<string, ProviderInfo> pair in protocolProviderTypes)
             {
-                KeyValuePair<string, ProviderInfo> pair = (KeyValuePair<string, ProviderInfo>)iter;
                 cmbProtokol.Items.Add(pair.Value);
             }
             cmbProtokol.DisplayMember = "Name";
@@ -98,9 +97,8 @@ namespace Loaders.IQLoader.GUI
 
             cmbDemod.Enabled = true;
             cmbDemod.Items.Clear();
-            foreach (KeyValuePair<string, ProviderInfo> iter in demodProviderTypes)
+            foreach (KeyValuePair<string, ProviderInfo> pair in demodProviderTypes)
             {
-                KeyValuePair<string, ProviderInfo> pair = (KeyValuePair<string, ProviderInfo>)iter;
                 cmbDemod.Items.Add(pair.Value);
             }
             cmbDemod.DisplayMember = "Name";
@@ -125,9 +123,8 @@ namespace Loaders.IQLoader.GUI
 
             cmbFiltr.Enabled = true;
             cmbFiltr.Items.Clear();
-            foreach (KeyValuePair<string, ProviderInfo> iter in filterProviderTypes)
+            foreach (KeyValuePair<string, ProviderInfo> pair in filterProviderTypes)
             {
-                KeyValuePair<string, ProviderInfo> pair = (KeyValuePair<string, ProviderInfo>)iter;
                 cmbFiltr.Items.Add(pair.Value);
             }
             cmbFiltr.DisplayMember = "Name";
@@ -202,9 +199,9 @@ namespace Loaders.IQLoader.GUI
         {
             if (cmbProtokol.SelectedIndex != -1)
             {
-                ProviderInfo temp = (ProviderInfo)cmbProtokol.SelectedItem;
-                lblTypModulace.Text = temp.ModulationType.ToString();
-                lblSirkaPasma.Text = temp.Bw.ToString()+" Hz";
+                ProviderInfo protocol = (ProviderInfo)cmbProtokol.SelectedItem;
+                lblTypModulace.Text = protocol.ModulationType.ToString();
+                lblSirkaPasma.Text = protocol.Bw.ToString()+" Hz";
             }
         }
 
@@ -246,11 +243,11 @@ namespace Loaders.IQLoader.GUI
                 datainokIQ = false;
             }
             /* Shoda mezi protokol providerem a demodulatorem */
-            ProviderInfo tempPC = (ProviderInfo)cmbProtokol.SelectedItem;
-            ProviderInfo tempDM = (ProviderInfo)cmbDemod.SelectedItem;
-            if (tempPC != null && tempDM != null && !tempPC.ModulationType.Equals(tempDM.ModulationType))
+            ProviderInfo protocolInfo = (ProviderInfo)cmbProtokol.SelectedItem;
+            ProviderInfo demodInfo = (ProviderInfo)cmbDemod.SelectedItem;
+            if (protocolInfo != null && demodInfo != null && !protocolInfo.ModulationType.Equals(demodInfo.ModulationType))
             {
-                outErrorText += "Protocol provider požaduje jiný typ demodulace ("+tempPC.ModulationType.ToString()+").\n";
+                outErrorText += "Protocol provider požaduje jiný typ demodulace ("+protocolInfo.ModulationType.ToString()+").\n";
                 datainokIQ = false;
             }
             /* Verifikace vstupu - sample rate */
@@ -350,8 +347,8 @@ namespace Loaders.IQLoader.GUI
             /* Kontrola chyb */
             if (datainokIQ)
             {
-                settings.ProtocolProvider = (ProviderInfo)tempPC;
-                settings.DemodulationProvider = (ProviderInfo)tempDM;
+                settings.ProtocolProvider = protocolInfo;
+                settings.DemodulationProvider = demodInfo;
                 settings.FilterProvider = (ProviderInfo)cmbFiltr.SelectedItem;
                 settings.SampleRate = sampleRate;
                 if (rdbZeSouboru.Checked)
@@ -371,8 +368,7 @@ namespace Loaders.IQLoader.GUI
             }
             else
             {
-                ErrorViewer er = new ErrorViewer(outErrorText);
-                er.ShowDialog();
+                new ErrorViewer(outErrorText).ShowDialog();
             }
 
             return datainokIQ;

@@ -118,7 +118,7 @@ namespace Loaders.IQLoader
         {
             bool pass = false;
             string msg = "";
-            string tmp = "";
+            string providerName = "";
             if (!OverNastaveni())
                 return false;
 
@@ -126,7 +126,7 @@ namespace Loaders.IQLoader
             {
                 #region Vytvareni trid dle nastaveni
 
-                tmp = "Data provider";
+                providerName = "Data provider";
                 if (pluginSettings.dataProvider == EDataProvider.DP_FILE)
                     dataProvider = new FileDataProvider(pluginSettings);
                 else if (pluginSettings.dataProvider == EDataProvider.DP_ANALYZER)
@@ -134,13 +134,13 @@ namespace Loaders.IQLoader
                 else
                     throw new ProviderInitializationException("Nebyl vybrán žádný zdroj dat.");
 
-                tmp = "Filter provider";
+                providerName = "Filter provider";
                 filterProvider = (FilterProviderBase)Activator.CreateInstance(pluginSettings.FilterProvider.Typ, pluginSettings, dataProvider);
 
-                tmp = "Demod provider";
+                providerName = "Demod provider";
                 demodProvider = (DemodulationProviderBase)Activator.CreateInstance(pluginSettings.DemodulationProvider.Typ, pluginSettings, filterProvider);
 
-                tmp = "Protocol provider";
+                providerName = "Protocol provider";
                 protProvider = (ProtocolProviderBase)Activator.CreateInstance(pluginSettings.ProtocolProvider.Typ, pluginSettings, demodProvider);
 
                 #endregion
@@ -153,17 +153,17 @@ namespace Loaders.IQLoader
             }
             catch (MemberAccessException ex) //Vyhazuje se uvnitr provideru...
             {
-                msg = "Chyba při nahrávání některého provideru (" + tmp + "). \n" + ex.Message;
+                msg = "Chyba při nahrávání některého provideru (" + providerName + "). \n" + ex.Message;
             }
             catch (ProviderInitializationException ex) //------------||----------------
             {
-                msg = "Chyba při inicializaci (" + tmp + "):\n" + ex.Message;
+                msg = "Chyba při inicializaci (" + providerName + "):\n" + ex.Message;
             }
             catch (TargetInvocationException ex) //Vyhazuje se uvnitr provideru....
             {
                 //Overeni zda se jedna o kontrolovanou vyjimku
                 if (ex.InnerException is ProviderInitializationException)
-                    msg = "Chyba při inicializaci (" + tmp + "):\n" + ex.InnerException.Message;
+                    msg = "Chyba při inicializaci (" + providerName + "):\n" + ex.InnerException.Message;
                 else
                     msg = ex.Message;
             }
@@ -238,9 +238,9 @@ namespace Loaders.IQLoader
             {
                 new GUI.ErrorViewer(e.Message).ShowDialog();
             }
-            catch (Exception r)
+            catch (Exception ex)
             {
-                new GUI.ErrorViewer(r.Message).ShowDialog();
+                new GUI.ErrorViewer(ex.Message).ShowDialog();
             }
 
             return data;

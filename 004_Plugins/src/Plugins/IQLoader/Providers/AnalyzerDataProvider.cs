@@ -61,9 +61,9 @@ namespace Loaders.IQLoader.Embeded
             if (index >= pocetVracenychHodnot)
                 throw new EndOfStreamException();
 
-            IQData New = new IQData(resultI[index], resultQ[index]);
+            IQData point = new IQData(resultI[index], resultQ[index]);
             index++;
-            return New;
+            return point;
         }
     }
 }

@@ -90,15 +90,12 @@ namespace Loaders.IQLoader.Embeded
             try
             {
                 dataRow = dataRow.Trim();
-                IQData iqd;
                 int sepIndex = dataRow.IndexOf(";");
                 if (sepIndex == -1) return null;
 
                 //natvrdo nastavena kultura
                 NumberFormatInfo nfi = new CultureInfo("en-US", false).NumberFormat;
-                iqd = new IQData(Convert.ToDouble(dataRow.Substring(0, sepIndex), nfi), Convert.ToDouble(dataRow.Substring(sepIndex + 1), nfi));
-
-                return iqd;
+                return new IQData(Convert.ToDouble(dataRow.Substring(0, sepIndex), nfi), Convert.ToDouble(dataRow.Substring(sepIndex + 1), nfi));
             }
             catch (FormatException)
             {

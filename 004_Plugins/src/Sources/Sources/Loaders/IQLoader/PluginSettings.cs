@@ -12,7 +12,7 @@ namespace Loaders.IQLoader
         private int sampleRate = 0;
         private ProviderInfo protocol = null;
         private ProviderInfo filter = null;
-        private ProviderInfo modulation = null;
+        private ProviderInfo demodulation = null;
 
         private int centerFrequency = 0;
         private int bandwidth = 0;
@@ -93,14 +93,14 @@ namespace Loaders.IQLoader
         {
             get
             {
-                return modulation;
+                return demodulation;
             }
             set
             {
                 if (value == null)
                     throw new System.ArgumentNullException("Demodulation provider nemuze byt null.");
 
-                modulation = value;
+                demodulation = value;
             }
         }
 
