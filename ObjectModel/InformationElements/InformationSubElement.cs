@@ -117,21 +117,6 @@ namespace ObjectModel.InformationElements
                 }
             }
         }
-		
-		/// <summary>
-		/// Konvertuje pole bitov na textovy retazec
-		/// </summary>
-		/// <param name="bitz"> Bity na konvertovanie</param>
-		/// <returns> Text skonvertovanych bitov</returns>
-		private String bityString(System.Collections.BitArray bitz)
-		{
-			StringBuilder retValue = new StringBuilder();
-			foreach (Boolean bit in bitz)
-			{
-				retValue.Append(bit ? "1" : "0");
-			}
-			return retValue.ToString();
-		}
 
         #endregion
 	}//koniec trieda InformationSubElement
